@@ -4,6 +4,88 @@ namespace AxXChartLib {
     
     
     /// <summary>
+    ///AxXChart
+    ///</summary>
+    public class AxXChart : System.Windows.Forms.AxHost {
+        
+        private AxXChartEventMulticaster eventMulticaster;
+        
+        private System.Windows.Forms.AxHost.ConnectionPointCookie cookie;
+        
+        /// <summary>
+        /// The CLSID is the GUID of the interop's coclass.
+        /// </summary>
+        public AxXChart() : 
+                base(typeof(XChartLib.XChartClass).GUID.ToString()) {
+        }
+        
+        public event _DXChartEvents_ReturnPeriodListEventHandler ReturnPeriodList;
+        
+        public event _DXChartEvents_ReturnStockListEventHandler ReturnStockList;
+        
+        public event _DXChartEvents_ReturnIndicatorListEventHandler ReturnIndicatorList;
+        
+        public event _DXChartEvents_ReturnChartListEventHandler ReturnChartList;
+        
+        public event _DXChartEvents_OnScrollChartEventHandler OnScrollChart;
+        
+        public event _DXChartEvents_OnToolBarClickEventHandler OnToolBarClick;
+        
+        protected override void CreateSink() {
+            try {
+                this.eventMulticaster = new AxXChartEventMulticaster(this);
+                this.cookie = new System.Windows.Forms.AxHost.ConnectionPointCookie(this.GetOcx(), this.eventMulticaster, typeof(XChartLib._DXChartEvents));
+            }
+            catch (System.Exception ) {
+            }
+        }
+        
+        protected override void DetachSink() {
+            try {
+                this.cookie.Disconnect();
+            }
+            catch (System.Exception ) {
+            }
+        }
+        
+        internal void RaiseOnReturnPeriodList(object sender, _DXChartEvents_ReturnPeriodListEvent e) {
+            if ((this.ReturnPeriodList != null)) {
+                this.ReturnPeriodList(sender, e);
+            }
+        }
+        
+        internal void RaiseOnReturnStockList(object sender, _DXChartEvents_ReturnStockListEvent e) {
+            if ((this.ReturnStockList != null)) {
+                this.ReturnStockList(sender, e);
+            }
+        }
+        
+        internal void RaiseOnReturnIndicatorList(object sender, _DXChartEvents_ReturnIndicatorListEvent e) {
+            if ((this.ReturnIndicatorList != null)) {
+                this.ReturnIndicatorList(sender, e);
+            }
+        }
+        
+        internal void RaiseOnReturnChartList(object sender, _DXChartEvents_ReturnChartListEvent e) {
+            if ((this.ReturnChartList != null)) {
+                this.ReturnChartList(sender, e);
+            }
+        }
+        
+        internal void RaiseOnOnScrollChart(object sender, _DXChartEvents_OnScrollChartEvent e) {
+            if ((this.OnScrollChart != null)) {
+                this.OnScrollChart(sender, e);
+            }
+        }
+        
+        internal void RaiseOnOnToolBarClick(object sender, _DXChartEvents_OnToolBarClickEvent e) {
+            if ((this.OnToolBarClick != null)) {
+                this.OnToolBarClick(sender, e);
+            }
+        }
+    }
+    
+    /// <summary>
     ///_DXChartEvents_ReturnPeriodListEvent
     ///</summary>
     public class _DXChartEvents_ReturnPeriodListEvent {

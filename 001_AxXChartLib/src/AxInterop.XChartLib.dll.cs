@@ -8,8 +8,6 @@ namespace AxXChartLib {
     ///</summary>
     public class AxXChart : System.Windows.Forms.AxHost {
         
-        private AxXChartEventMulticaster eventMulticaster;
-        
         private System.Windows.Forms.AxHost.ConnectionPointCookie cookie;
         
         /// <summary>
@@ -33,8 +31,7 @@ namespace AxXChartLib {
         
         protected override void CreateSink() {
             try {
-                this.eventMulticaster = new AxXChartEventMulticaster(this);
-                this.cookie = new System.Windows.Forms.AxHost.ConnectionPointCookie(this.GetOcx(), this.eventMulticaster, typeof(XChartLib._DXChartEvents));
+                this.cookie = new System.Windows.Forms.AxHost.ConnectionPointCookie(this.GetOcx(), new AxXChartEventMulticaster(this), typeof(XChartLib._DXChartEvents));
             }
             catch (System.Exception ) {
             }

@@ -33,7 +33,7 @@ namespace AxXChartLib {
             try {
                 this.cookie = new System.Windows.Forms.AxHost.ConnectionPointCookie(this.GetOcx(), new AxXChartEventMulticaster(this), typeof(XChartLib._DXChartEvents));
             }
-            catch (System.Exception ) {
+            catch (System.Exception) {
             }
         }
         
@@ -41,42 +41,42 @@ namespace AxXChartLib {
             try {
                 this.cookie.Disconnect();
             }
-            catch (System.Exception ) {
+            catch (System.Exception) {
             }
         }
         
         internal void RaiseOnReturnPeriodList(object sender, _DXChartEvents_ReturnPeriodListEvent e) {
-            if ((this.ReturnPeriodList != null)) {
+            if (this.ReturnPeriodList != null) {
                 this.ReturnPeriodList(sender, e);
             }
         }
         
         internal void RaiseOnReturnStockList(object sender, _DXChartEvents_ReturnStockListEvent e) {
-            if ((this.ReturnStockList != null)) {
+            if (this.ReturnStockList != null) {
                 this.ReturnStockList(sender, e);
             }
         }
         
         internal void RaiseOnReturnIndicatorList(object sender, _DXChartEvents_ReturnIndicatorListEvent e) {
-            if ((this.ReturnIndicatorList != null)) {
+            if (this.ReturnIndicatorList != null) {
                 this.ReturnIndicatorList(sender, e);
             }
         }
         
         internal void RaiseOnReturnChartList(object sender, _DXChartEvents_ReturnChartListEvent e) {
-            if ((this.ReturnChartList != null)) {
+            if (this.ReturnChartList != null) {
                 this.ReturnChartList(sender, e);
             }
         }
         
         internal void RaiseOnOnScrollChart(object sender, _DXChartEvents_OnScrollChartEvent e) {
-            if ((this.OnScrollChart != null)) {
+            if (this.OnScrollChart != null) {
                 this.OnScrollChart(sender, e);
             }
         }
         
         internal void RaiseOnOnToolBarClick(object sender, _DXChartEvents_OnToolBarClickEvent e) {
-            if ((this.OnToolBarClick != null)) {
+            if (this.OnToolBarClick != null) {
                 this.OnToolBarClick(sender, e);
             }
         }
